@@ -6,12 +6,10 @@ namespace ButtonImage01 {
 	internal struct NotePos {
 		// Mouse座標(音符の領域を矩形と見なした座標)
 		public int X;
-		/// <summary>
-		/// gX snaps X to the middle of an 8-wide cell, e.g. X=13 gives 12.
-		/// </summary>
 		public int Y;
 		/// <summary>
 		/// 格子状にめり込ませないようにしたMouse座標
+		/// gX snaps X to the middle of an 8-wide cell, e.g. X=13 gives 12.
 		/// </summary>
 		public int gX { get { return X / 8 * 8 + 4; } }
 		/// <summary>
